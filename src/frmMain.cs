@@ -14,6 +14,8 @@ namespace Zalterix.BelvaRa
         private TcpClient m_tCPClient;
         private NetworkStream m_netStream;
         private string m_buffer="";
+        // Keeps the bytes of a character that is split between two reads until the rest arrives.
+        private Decoder m_utf8Decoder = Encoding.UTF8.GetDecoder();
 
 
         public TcpClient TCPClient
@@ -62,6 +64,7 @@ namespace Zalterix.BelvaRa
             // check if there are messages in the TCP Server
 
             Byte[] data = new Byte[32];
+            char[] chars = new char[data.Length];
 
             if (NetStream.DataAvailable )
             {
@@ -71,12 +74,12 @@ namespace Zalterix.BelvaRa
                 while (NetStream.DataAvailable)
                 {
                     bytesRead = NetStream.Read(data, 0, data.Length);
-                    sb.Append(System.Text.Encoding.UTF8.GetString(data, 0, bytesRead));
+                    sb.Append(chars, 0, m_utf8Decoder.GetChars(data, 0, bytesRead, chars, 0));
                 }
 
-                // Trim strips whitespace at both ends of the whole buffer, including any left
-                // between frames.
-                m_buffer = sb.ToString().Trim();
+                // Only leading whitespace is stripped: at the end it may belong to a frame whose
+                // rest has not arrived yet.
+                m_buffer = sb.ToString().TrimStart();
 
                 ZalterixFramer frameScanner = new ZalterixFramer();
 
@@ -111,7 +114,7 @@ namespace Zalterix.BelvaRa
                             lvItem.SubItems.Add(msg.MessageName);
                             // Tabs and CRLF pairs become spaces so multi-line data fits in one
                             // list row; a lone LF is kept.
-                            lvItem.SubItems.Add(msg.Data.Replace("\t", " ").Replace(Environment.NewLine, " "));
+                            lvItem.SubItems.Add(msg.Data.Replace("\t", " ").Replace("\r\n", " "));
                                 
                             // Inserting at index 0 keeps the newest message at the top.
                             m_lvMessages.Items.Insert(0, lvItem);
@@ -490,6 +493,8 @@ namespace Zalterix.BelvaRa
 
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Close the connection to the DeviceService that the constructor opened.
+            TCPClient.Close();
         }
 
         private void m_btnConnectSimulator_Click(object sender, EventArgs e)
