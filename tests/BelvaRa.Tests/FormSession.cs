@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using Xunit;
 using Zalterix.BelvaRa;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace BelvaRa.Tests
 {
     /// <summary>

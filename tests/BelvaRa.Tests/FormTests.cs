@@ -1,8 +1,10 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -201,6 +203,29 @@ namespace BelvaRa.Tests
                 s.Write(FormSession.Frame("SendMessage", "BINImage", Base64Image(5, 4, ImageFormat.Bmp)));
                 s.PumpUntil(() => picture.Image.Width == 5);
                 Assert.Equal(4, picture.Image.Height);
+            }
+        }
+
+        [Fact]
+        public void ExportedGetValues_AreProcessedWithoutError()
+        {
+            List<System.Exception> errors = new List<System.Exception>();
+            ThreadExceptionEventHandler handler = (sender, e) => errors.Add(e.Exception);
+            Application.ThreadException += handler;
+            try
+            {
+                using (FormSession s = new FormSession())
+                {
+                    s.Find<CheckBox>("m_chkExport").Checked = true;
+                    s.Write(FormSession.Frame("GetValues", "SpotLab", "OK50.12\t3.40"));
+                    s.PumpUntil(() => s.List.Items.Count == 1);
+                    s.Pump(200);
+                    Assert.Empty(errors);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
             }
         }
 
