@@ -349,7 +349,13 @@ namespace Zalterix.BelvaRa
             // Malformed Base64 throws a FormatException here, inside the timer tick.
             Byte[] decodedBytes = Convert.FromBase64String(msg.Data);
             System.IO.MemoryStream ms = new System.IO.MemoryStream(decodedBytes);
-            Bitmap img = new Bitmap(ms);
+            // A bitmap read from a stream needs that stream for as long as it lives, so a copy
+            // is kept and the stream can be closed.
+            Bitmap img;
+            using (Bitmap streamImage = new Bitmap(ms))
+            {
+                img = new Bitmap(streamImage);
+            }
             ms.Close();
 
             this.m_picSpectroPlateImage.Image = img;
@@ -359,7 +365,11 @@ namespace Zalterix.BelvaRa
         {
             Byte[] decodedBytes = Convert.FromBase64String(msg.Data);
             System.IO.MemoryStream ms = new System.IO.MemoryStream(decodedBytes);
-            Bitmap img = new Bitmap(ms);
+            Bitmap img;
+            using (Bitmap streamImage = new Bitmap(ms))
+            {
+                img = new Bitmap(streamImage);
+            }
             ms.Close();
             this.m_picSpectroPlateImage.Image = img;
         }
