@@ -358,7 +358,9 @@ namespace Zalterix.BelvaRa
             }
             ms.Close();
 
+            Image previousImage = this.m_picSpectroPlateImage.Image;
             this.m_picSpectroPlateImage.Image = img;
+            if (previousImage != null) previousImage.Dispose();
          }
 
         private void ProcessBINImage(ZalterixMessage msg)
@@ -371,7 +373,9 @@ namespace Zalterix.BelvaRa
                 img = new Bitmap(streamImage);
             }
             ms.Close();
+            Image previousImage = this.m_picSpectroPlateImage.Image;
             this.m_picSpectroPlateImage.Image = img;
+            if (previousImage != null) previousImage.Dispose();
         }
 
         #region GUI SUPPORT Methods
