@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Zalterix.ZalterixDeviceService;
@@ -241,8 +242,9 @@ namespace Zalterix.BelvaRa
 
             if (handle.ToInt32() != applicationHandle)
             {
-                // SendKeys treats characters such as + ^ % ~ ( ) and braces as key codes, so data
-                // containing them is not typed as literal text.
+                // SendKeys treats + ^ % ~ as key codes, so they are put in braces to be typed as
+                // literal text. ( ) and braces are still read as key codes: Mono's SendKeys has no
+                // braced form for them.
                 if (m_chkExport.Checked)
                 {
                     //only "send keys" when we do not have the focus! (otherwise we get an endless loop...)
@@ -255,7 +257,7 @@ namespace Zalterix.BelvaRa
                         //Remove leading status...
                         data = data.Substring(2);
                         //... and send data instead of pressing tab button too often.
-                        System.Windows.Forms.SendKeys.Send(data + "\t");
+                        System.Windows.Forms.SendKeys.Send(Regex.Replace(data, @"[+^%~]", "{$0}") + "\t");
                     }
                 }
             }
