@@ -12,7 +12,7 @@ namespace Zalterix.BelvaRa
 {
     public partial class frmMain : Form
     {
-        private TcpClient m_tCPClient;
+        private TcpClient m_tcpClient;
         private NetworkStream m_netStream;
         private string m_buffer="";
         // Keeps the bytes of a character that is split between two reads until the rest arrives.
@@ -21,8 +21,8 @@ namespace Zalterix.BelvaRa
 
         public TcpClient TCPClient
         {
-            get { return m_tCPClient; }
-            set { m_tCPClient = value; }
+            get { return m_tcpClient; }
+            set { m_tcpClient = value; }
         }
         public NetworkStream NetStream
         {
