@@ -530,8 +530,8 @@ namespace Zalterix.BelvaRa
 
         private void frmMain_Load(object sender, EventArgs e)
         {
-            // Index 1 is the SpectroDens tab, which is shown first on start.
-            this.m_tabDevices.SelectedTab = this.m_tabDevices.TabPages[1];
+            // The SpectroDens tab is shown first on start.
+            this.m_tabDevices.SelectedTab = this.tpSpectroDens;
         }
 
         private void m_btnConnectSpectroPlate_Click(object sender, EventArgs e)
