@@ -237,10 +237,10 @@ namespace Zalterix.BelvaRa
         {
             // Keys are typed only when another window is in front, because SendKeys goes to
             // whichever window has focus and would otherwise type into this form.
-            IntPtr handle = new IntPtr(GetForegroundWindow());
+            int handle = GetForegroundWindow();
             int applicationHandle = this.Handle.ToInt32();
 
-            if (handle.ToInt32() != applicationHandle)
+            if (handle != applicationHandle)
             {
                 // SendKeys treats + ^ % ~ as key codes, so they are put in braces to be typed as
                 // literal text. ( ) and braces are still read as key codes: Mono's SendKeys has no
