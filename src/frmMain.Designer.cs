@@ -66,10 +66,10 @@ namespace Zalterix.BelvaRa
             this.m_lblSerialNumber = new System.Windows.Forms.Label();
             this.m_chkExport = new System.Windows.Forms.CheckBox();
             this.m_grpDensityFilter = new System.Windows.Forms.GroupBox();
-            this.radioButton5 = new System.Windows.Forms.RadioButton();
-            this.radioButton4 = new System.Windows.Forms.RadioButton();
-            this.radioButton3 = new System.Windows.Forms.RadioButton();
-            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.m_rbISO_E = new System.Windows.Forms.RadioButton();
+            this.m_rbISO_T = new System.Windows.Forms.RadioButton();
+            this.m_rbISO_I = new System.Windows.Forms.RadioButton();
+            this.m_rbDIN_16536_NB = new System.Windows.Forms.RadioButton();
             this.m_rbDIN_16536 = new System.Windows.Forms.RadioButton();
             this.m_grpDensityPolarizationFilter = new System.Windows.Forms.GroupBox();
             this.m_rbDensityPolFalse = new System.Windows.Forms.RadioButton();
@@ -441,10 +441,10 @@ namespace Zalterix.BelvaRa
             // 
             // m_grpDensityFilter
             // 
-            this.m_grpDensityFilter.Controls.Add(this.radioButton5);
-            this.m_grpDensityFilter.Controls.Add(this.radioButton4);
-            this.m_grpDensityFilter.Controls.Add(this.radioButton3);
-            this.m_grpDensityFilter.Controls.Add(this.radioButton2);
+            this.m_grpDensityFilter.Controls.Add(this.m_rbISO_E);
+            this.m_grpDensityFilter.Controls.Add(this.m_rbISO_T);
+            this.m_grpDensityFilter.Controls.Add(this.m_rbISO_I);
+            this.m_grpDensityFilter.Controls.Add(this.m_rbDIN_16536_NB);
             this.m_grpDensityFilter.Controls.Add(this.m_rbDIN_16536);
             this.m_grpDensityFilter.Location = new System.Drawing.Point(8, 80);
             this.m_grpDensityFilter.Name = "m_grpDensityFilter";
@@ -453,53 +453,53 @@ namespace Zalterix.BelvaRa
             this.m_grpDensityFilter.TabStop = false;
             this.m_grpDensityFilter.Text = "Density filter";
             // 
-            // radioButton5
+            // m_rbISO_E
             // 
-            this.radioButton5.AutoSize = true;
-            this.radioButton5.Location = new System.Drawing.Point(16, 120);
-            this.radioButton5.Name = "radioButton5";
-            this.radioButton5.Size = new System.Drawing.Size(56, 17);
-            this.radioButton5.TabIndex = 4;
-            this.radioButton5.TabStop = true;
-            this.radioButton5.Text = "ISO_E";
-            this.radioButton5.UseVisualStyleBackColor = true;
-            this.radioButton5.Click += new System.EventHandler(this.m_rbDensityFilter_Click);
+            this.m_rbISO_E.AutoSize = true;
+            this.m_rbISO_E.Location = new System.Drawing.Point(16, 120);
+            this.m_rbISO_E.Name = "m_rbISO_E";
+            this.m_rbISO_E.Size = new System.Drawing.Size(56, 17);
+            this.m_rbISO_E.TabIndex = 4;
+            this.m_rbISO_E.TabStop = true;
+            this.m_rbISO_E.Text = "ISO_E";
+            this.m_rbISO_E.UseVisualStyleBackColor = true;
+            this.m_rbISO_E.Click += new System.EventHandler(this.m_rbDensityFilter_Click);
             // 
-            // radioButton4
+            // m_rbISO_T
             // 
-            this.radioButton4.AutoSize = true;
-            this.radioButton4.Location = new System.Drawing.Point(16, 96);
-            this.radioButton4.Name = "radioButton4";
-            this.radioButton4.Size = new System.Drawing.Size(56, 17);
-            this.radioButton4.TabIndex = 3;
-            this.radioButton4.TabStop = true;
-            this.radioButton4.Text = "ISO_T";
-            this.radioButton4.UseVisualStyleBackColor = true;
-            this.radioButton4.Click += new System.EventHandler(this.m_rbDensityFilter_Click);
+            this.m_rbISO_T.AutoSize = true;
+            this.m_rbISO_T.Location = new System.Drawing.Point(16, 96);
+            this.m_rbISO_T.Name = "m_rbISO_T";
+            this.m_rbISO_T.Size = new System.Drawing.Size(56, 17);
+            this.m_rbISO_T.TabIndex = 3;
+            this.m_rbISO_T.TabStop = true;
+            this.m_rbISO_T.Text = "ISO_T";
+            this.m_rbISO_T.UseVisualStyleBackColor = true;
+            this.m_rbISO_T.Click += new System.EventHandler(this.m_rbDensityFilter_Click);
             // 
-            // radioButton3
+            // m_rbISO_I
             // 
-            this.radioButton3.AutoSize = true;
-            this.radioButton3.Location = new System.Drawing.Point(16, 72);
-            this.radioButton3.Name = "radioButton3";
-            this.radioButton3.Size = new System.Drawing.Size(52, 17);
-            this.radioButton3.TabIndex = 2;
-            this.radioButton3.TabStop = true;
-            this.radioButton3.Text = "ISO_I";
-            this.radioButton3.UseVisualStyleBackColor = true;
-            this.radioButton3.Click += new System.EventHandler(this.m_rbDensityFilter_Click);
+            this.m_rbISO_I.AutoSize = true;
+            this.m_rbISO_I.Location = new System.Drawing.Point(16, 72);
+            this.m_rbISO_I.Name = "m_rbISO_I";
+            this.m_rbISO_I.Size = new System.Drawing.Size(52, 17);
+            this.m_rbISO_I.TabIndex = 2;
+            this.m_rbISO_I.TabStop = true;
+            this.m_rbISO_I.Text = "ISO_I";
+            this.m_rbISO_I.UseVisualStyleBackColor = true;
+            this.m_rbISO_I.Click += new System.EventHandler(this.m_rbDensityFilter_Click);
             // 
-            // radioButton2
+            // m_rbDIN_16536_NB
             // 
-            this.radioButton2.AutoSize = true;
-            this.radioButton2.Location = new System.Drawing.Point(16, 48);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Size = new System.Drawing.Size(101, 17);
-            this.radioButton2.TabIndex = 1;
-            this.radioButton2.TabStop = true;
-            this.radioButton2.Text = "DIN_16536_NB";
-            this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.Click += new System.EventHandler(this.m_rbDensityFilter_Click);
+            this.m_rbDIN_16536_NB.AutoSize = true;
+            this.m_rbDIN_16536_NB.Location = new System.Drawing.Point(16, 48);
+            this.m_rbDIN_16536_NB.Name = "m_rbDIN_16536_NB";
+            this.m_rbDIN_16536_NB.Size = new System.Drawing.Size(101, 17);
+            this.m_rbDIN_16536_NB.TabIndex = 1;
+            this.m_rbDIN_16536_NB.TabStop = true;
+            this.m_rbDIN_16536_NB.Text = "DIN_16536_NB";
+            this.m_rbDIN_16536_NB.UseVisualStyleBackColor = true;
+            this.m_rbDIN_16536_NB.Click += new System.EventHandler(this.m_rbDensityFilter_Click);
             // 
             // m_rbDIN_16536
             // 
@@ -994,10 +994,10 @@ namespace Zalterix.BelvaRa
         private System.Windows.Forms.Label m_lblSerialNumber;
         private System.Windows.Forms.CheckBox m_chkExport;
         private System.Windows.Forms.GroupBox m_grpDensityFilter;
-        private System.Windows.Forms.RadioButton radioButton5;
-        private System.Windows.Forms.RadioButton radioButton4;
-        private System.Windows.Forms.RadioButton radioButton3;
-        private System.Windows.Forms.RadioButton radioButton2;
+        private System.Windows.Forms.RadioButton m_rbISO_E;
+        private System.Windows.Forms.RadioButton m_rbISO_T;
+        private System.Windows.Forms.RadioButton m_rbISO_I;
+        private System.Windows.Forms.RadioButton m_rbDIN_16536_NB;
         private System.Windows.Forms.RadioButton m_rbDIN_16536;
         private System.Windows.Forms.GroupBox m_grpDensityPolarizationFilter;
         private System.Windows.Forms.RadioButton m_rbDensityPolFalse;

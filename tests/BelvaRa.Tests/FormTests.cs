@@ -137,7 +137,7 @@ namespace BelvaRa.Tests
         {
             string[,] groups =
             {
-                { "DensityFilter", "radioButton4", "m_rbDIN_16536" },
+                { "DensityFilter", "m_rbISO_T", "m_rbDIN_16536" },
                 { "DensityPolarizationFilter", "m_rbDensityPolFalse", "m_rbDensityPolTrue" },
                 { "DensityWhiteReference", "m_rbDensityWhiteReferenceAbsolute", "m_rbDensityWhiteReferencePaper" },
                 { "ColorimetricIlluminant", "m_rbIlluminantD50", "m_rbIlluminantA" },
