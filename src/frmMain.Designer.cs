@@ -36,8 +36,8 @@ namespace Zalterix.BelvaRa
             this.tmrTCP = new System.Windows.Forms.Timer(this.components);
             this.m_btnConnect = new System.Windows.Forms.Button();
             this.m_btnScanParameters = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.m_lblScanLength = new System.Windows.Forms.Label();
+            this.m_lblPatchWidth = new System.Windows.Forms.Label();
             this.m_tbScanLength = new System.Windows.Forms.TextBox();
             this.m_tbPatchWidth = new System.Windows.Forms.TextBox();
             this.m_btnStartScan = new System.Windows.Forms.Button();
@@ -173,23 +173,23 @@ namespace Zalterix.BelvaRa
             this.m_btnScanParameters.UseVisualStyleBackColor = true;
             this.m_btnScanParameters.Click += new System.EventHandler(this.m_btnScanParameters_Click);
             // 
-            // label1
+            // m_lblScanLength
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(440, 8);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(67, 13);
-            this.label1.TabIndex = 21;
-            this.label1.Text = "Scan length:";
+            this.m_lblScanLength.AutoSize = true;
+            this.m_lblScanLength.Location = new System.Drawing.Point(440, 8);
+            this.m_lblScanLength.Name = "m_lblScanLength";
+            this.m_lblScanLength.Size = new System.Drawing.Size(67, 13);
+            this.m_lblScanLength.TabIndex = 21;
+            this.m_lblScanLength.Text = "Scan length:";
             // 
-            // label2
+            // m_lblPatchWidth
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(440, 40);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(66, 13);
-            this.label2.TabIndex = 23;
-            this.label2.Text = "Patch width:";
+            this.m_lblPatchWidth.AutoSize = true;
+            this.m_lblPatchWidth.Location = new System.Drawing.Point(440, 40);
+            this.m_lblPatchWidth.Name = "m_lblPatchWidth";
+            this.m_lblPatchWidth.Size = new System.Drawing.Size(66, 13);
+            this.m_lblPatchWidth.TabIndex = 23;
+            this.m_lblPatchWidth.Text = "Patch width:";
             // 
             // m_tbScanLength
             // 
@@ -803,9 +803,9 @@ namespace Zalterix.BelvaRa
             this.tpSpectroDrive.Controls.Add(this.m_btnConnect);
             this.tpSpectroDrive.Controls.Add(this.m_lblSerialNumberSimulator);
             this.tpSpectroDrive.Controls.Add(this.m_btnScanParameters);
-            this.tpSpectroDrive.Controls.Add(this.label1);
+            this.tpSpectroDrive.Controls.Add(this.m_lblScanLength);
             this.tpSpectroDrive.Controls.Add(this.m_grpColorimetricObserver);
-            this.tpSpectroDrive.Controls.Add(this.label2);
+            this.tpSpectroDrive.Controls.Add(this.m_lblPatchWidth);
             this.tpSpectroDrive.Controls.Add(this.m_grpColorimetricWhiteReference);
             this.tpSpectroDrive.Controls.Add(this.m_tbScanLength);
             this.tpSpectroDrive.Controls.Add(this.m_grpColorimetricPolarizationFilter);
@@ -964,8 +964,8 @@ namespace Zalterix.BelvaRa
         private System.Windows.Forms.Timer tmrTCP;
         private System.Windows.Forms.Button m_btnConnect;
         private System.Windows.Forms.Button m_btnScanParameters;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label m_lblScanLength;
+        private System.Windows.Forms.Label m_lblPatchWidth;
         private System.Windows.Forms.TextBox m_tbScanLength;
         private System.Windows.Forms.TextBox m_tbPatchWidth;
         private System.Windows.Forms.Button m_btnStartScan;
