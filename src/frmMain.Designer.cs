@@ -58,10 +58,10 @@ namespace Zalterix.BelvaRa
             this.m_lblReceiveType = new System.Windows.Forms.Label();
             this.m_txtReceiveType = new System.Windows.Forms.TextBox();
             this.m_lvMessages = new System.Windows.Forms.ListView();
-            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
-            this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
-            this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
-            this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
+            this.m_colTime = new System.Windows.Forms.ColumnHeader();
+            this.m_colType = new System.Windows.Forms.ColumnHeader();
+            this.m_colMessage = new System.Windows.Forms.ColumnHeader();
+            this.m_colData = new System.Windows.Forms.ColumnHeader();
             this.m_txtSerialNumber = new System.Windows.Forms.TextBox();
             this.m_lblSerialNumber = new System.Windows.Forms.Label();
             this.m_chkExport = new System.Windows.Forms.CheckBox();
@@ -381,10 +381,10 @@ namespace Zalterix.BelvaRa
             this.m_lvMessages.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.m_lvMessages.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnHeader1,
-            this.columnHeader2,
-            this.columnHeader3,
-            this.columnHeader4});
+            this.m_colTime,
+            this.m_colType,
+            this.m_colMessage,
+            this.m_colData});
             this.m_lvMessages.Location = new System.Drawing.Point(16, 216);
             this.m_lvMessages.Name = "m_lvMessages";
             this.m_lvMessages.Size = new System.Drawing.Size(732, 128);
@@ -392,25 +392,25 @@ namespace Zalterix.BelvaRa
             this.m_lvMessages.UseCompatibleStateImageBehavior = false;
             this.m_lvMessages.View = System.Windows.Forms.View.Details;
             // 
-            // columnHeader1
+            // m_colTime
             // 
-            this.columnHeader1.Text = "Time";
-            this.columnHeader1.Width = 100;
+            this.m_colTime.Text = "Time";
+            this.m_colTime.Width = 100;
             // 
-            // columnHeader2
+            // m_colType
             // 
-            this.columnHeader2.Text = "Type";
-            this.columnHeader2.Width = 100;
+            this.m_colType.Text = "Type";
+            this.m_colType.Width = 100;
             // 
-            // columnHeader3
+            // m_colMessage
             // 
-            this.columnHeader3.Text = "Message";
-            this.columnHeader3.Width = 150;
+            this.m_colMessage.Text = "Message";
+            this.m_colMessage.Width = 150;
             // 
-            // columnHeader4
+            // m_colData
             // 
-            this.columnHeader4.Text = "Data";
-            this.columnHeader4.Width = 220;
+            this.m_colData.Text = "Data";
+            this.m_colData.Width = 220;
             // 
             // m_txtSerialNumber
             // 
@@ -986,10 +986,10 @@ namespace Zalterix.BelvaRa
         private System.Windows.Forms.Label m_lblReceiveType;
         private System.Windows.Forms.TextBox m_txtReceiveType;
         private System.Windows.Forms.ListView m_lvMessages;
-        private System.Windows.Forms.ColumnHeader columnHeader1;
-        private System.Windows.Forms.ColumnHeader columnHeader2;
-        private System.Windows.Forms.ColumnHeader columnHeader3;
-        private System.Windows.Forms.ColumnHeader columnHeader4;
+        private System.Windows.Forms.ColumnHeader m_colTime;
+        private System.Windows.Forms.ColumnHeader m_colType;
+        private System.Windows.Forms.ColumnHeader m_colMessage;
+        private System.Windows.Forms.ColumnHeader m_colData;
         private System.Windows.Forms.TextBox m_txtSerialNumber;
         private System.Windows.Forms.Label m_lblSerialNumber;
         private System.Windows.Forms.CheckBox m_chkExport;
