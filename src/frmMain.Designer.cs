@@ -535,7 +535,7 @@ namespace Zalterix.BelvaRa
             this.m_rbDensityPolFalse.TabStop = true;
             this.m_rbDensityPolFalse.Text = "False";
             this.m_rbDensityPolFalse.UseVisualStyleBackColor = true;
-            this.m_rbDensityPolFalse.Click += new System.EventHandler(this.m_rbDensityPolTrue_Click);
+            this.m_rbDensityPolFalse.Click += new System.EventHandler(this.m_rbDensityPolarizationFilter_Click);
             // 
             // m_rbDensityPolTrue
             // 
@@ -548,7 +548,7 @@ namespace Zalterix.BelvaRa
             this.m_rbDensityPolTrue.Tag = "";
             this.m_rbDensityPolTrue.Text = "True";
             this.m_rbDensityPolTrue.UseVisualStyleBackColor = true;
-            this.m_rbDensityPolTrue.Click += new System.EventHandler(this.m_rbDensityPolTrue_Click);
+            this.m_rbDensityPolTrue.Click += new System.EventHandler(this.m_rbDensityPolarizationFilter_Click);
             // 
             // m_grpDensityWhiteReference
             // 
@@ -571,7 +571,7 @@ namespace Zalterix.BelvaRa
             this.m_rbDensityWhiteReferenceAbsolute.TabStop = true;
             this.m_rbDensityWhiteReferenceAbsolute.Text = "ABSOLUTE";
             this.m_rbDensityWhiteReferenceAbsolute.UseVisualStyleBackColor = true;
-            this.m_rbDensityWhiteReferenceAbsolute.Click += new System.EventHandler(this.m_rbDensityWhiteReferencePaper_Click);
+            this.m_rbDensityWhiteReferenceAbsolute.Click += new System.EventHandler(this.m_rbDensityWhiteReference_Click);
             // 
             // m_rbDensityWhiteReferencePaper
             // 
@@ -584,7 +584,7 @@ namespace Zalterix.BelvaRa
             this.m_rbDensityWhiteReferencePaper.Tag = "";
             this.m_rbDensityWhiteReferencePaper.Text = "PAPER";
             this.m_rbDensityWhiteReferencePaper.UseVisualStyleBackColor = true;
-            this.m_rbDensityWhiteReferencePaper.Click += new System.EventHandler(this.m_rbDensityWhiteReferencePaper_Click);
+            this.m_rbDensityWhiteReferencePaper.Click += new System.EventHandler(this.m_rbDensityWhiteReference_Click);
             // 
             // m_grpColorimetricWhiteReference
             // 
@@ -607,7 +607,7 @@ namespace Zalterix.BelvaRa
             this.m_rbColorimetricWhiteReferenceAbsolute.TabStop = true;
             this.m_rbColorimetricWhiteReferenceAbsolute.Text = "ABSOLUTE";
             this.m_rbColorimetricWhiteReferenceAbsolute.UseVisualStyleBackColor = true;
-            this.m_rbColorimetricWhiteReferenceAbsolute.Click += new System.EventHandler(this.m_rbColorimetricWhiteReferencePaper_Click);
+            this.m_rbColorimetricWhiteReferenceAbsolute.Click += new System.EventHandler(this.m_rbColorimetricWhiteReference_Click);
             // 
             // m_rbColorimetricWhiteReferencePaper
             // 
@@ -620,7 +620,7 @@ namespace Zalterix.BelvaRa
             this.m_rbColorimetricWhiteReferencePaper.Tag = "";
             this.m_rbColorimetricWhiteReferencePaper.Text = "PAPER";
             this.m_rbColorimetricWhiteReferencePaper.UseVisualStyleBackColor = true;
-            this.m_rbColorimetricWhiteReferencePaper.Click += new System.EventHandler(this.m_rbColorimetricWhiteReferencePaper_Click);
+            this.m_rbColorimetricWhiteReferencePaper.Click += new System.EventHandler(this.m_rbColorimetricWhiteReference_Click);
             // 
             // m_grpColorimetricPolarizationFilter
             // 
@@ -643,7 +643,7 @@ namespace Zalterix.BelvaRa
             this.m_rbColormetricPolFilterFalse.TabStop = true;
             this.m_rbColormetricPolFilterFalse.Text = "False";
             this.m_rbColormetricPolFilterFalse.UseVisualStyleBackColor = true;
-            this.m_rbColormetricPolFilterFalse.Click += new System.EventHandler(this.m_rbColorimetricPolTrue_Click);
+            this.m_rbColormetricPolFilterFalse.Click += new System.EventHandler(this.m_rbColorimetricPolarizationFilter_Click);
             // 
             // m_rbColormetricPolFilterTrue
             // 
@@ -656,7 +656,7 @@ namespace Zalterix.BelvaRa
             this.m_rbColormetricPolFilterTrue.Tag = "";
             this.m_rbColormetricPolFilterTrue.Text = "True";
             this.m_rbColormetricPolFilterTrue.UseVisualStyleBackColor = true;
-            this.m_rbColormetricPolFilterTrue.Click += new System.EventHandler(this.m_rbColorimetricPolTrue_Click);
+            this.m_rbColormetricPolFilterTrue.Click += new System.EventHandler(this.m_rbColorimetricPolarizationFilter_Click);
             // 
             // m_grpIlluminant
             // 
@@ -681,7 +681,7 @@ namespace Zalterix.BelvaRa
             this.m_rbIlluminantD65.TabStop = true;
             this.m_rbIlluminantD65.Text = "D65";
             this.m_rbIlluminantD65.UseVisualStyleBackColor = true;
-            this.m_rbIlluminantD65.Click += new System.EventHandler(this.m_rbIlluminantA_Click);
+            this.m_rbIlluminantD65.Click += new System.EventHandler(this.m_rbIlluminant_Click);
             // 
             // m_rbIlluminantD50
             // 
@@ -693,7 +693,7 @@ namespace Zalterix.BelvaRa
             this.m_rbIlluminantD50.TabStop = true;
             this.m_rbIlluminantD50.Text = "D50";
             this.m_rbIlluminantD50.UseVisualStyleBackColor = true;
-            this.m_rbIlluminantD50.Click += new System.EventHandler(this.m_rbIlluminantA_Click);
+            this.m_rbIlluminantD50.Click += new System.EventHandler(this.m_rbIlluminant_Click);
             // 
             // m_rbIlluminantC
             // 
@@ -705,7 +705,7 @@ namespace Zalterix.BelvaRa
             this.m_rbIlluminantC.TabStop = true;
             this.m_rbIlluminantC.Text = "C";
             this.m_rbIlluminantC.UseVisualStyleBackColor = true;
-            this.m_rbIlluminantC.Click += new System.EventHandler(this.m_rbIlluminantA_Click);
+            this.m_rbIlluminantC.Click += new System.EventHandler(this.m_rbIlluminant_Click);
             // 
             // m_rbIlluminantA
             // 
@@ -718,7 +718,7 @@ namespace Zalterix.BelvaRa
             this.m_rbIlluminantA.Tag = "";
             this.m_rbIlluminantA.Text = "A";
             this.m_rbIlluminantA.UseVisualStyleBackColor = true;
-            this.m_rbIlluminantA.Click += new System.EventHandler(this.m_rbIlluminantA_Click);
+            this.m_rbIlluminantA.Click += new System.EventHandler(this.m_rbIlluminant_Click);
             // 
             // m_grpColorimetricObserver
             // 
@@ -741,7 +741,7 @@ namespace Zalterix.BelvaRa
             this.m_rbObserverO10.TabStop = true;
             this.m_rbObserverO10.Text = "O10";
             this.m_rbObserverO10.UseVisualStyleBackColor = true;
-            this.m_rbObserverO10.Click += new System.EventHandler(this.m_rbObserverO2_Click);
+            this.m_rbObserverO10.Click += new System.EventHandler(this.m_rbColorimetricObserver_Click);
             // 
             // m_rbObserverO2
             // 
@@ -754,7 +754,7 @@ namespace Zalterix.BelvaRa
             this.m_rbObserverO2.Tag = "";
             this.m_rbObserverO2.Text = "O2";
             this.m_rbObserverO2.UseVisualStyleBackColor = true;
-            this.m_rbObserverO2.Click += new System.EventHandler(this.m_rbObserverO2_Click);
+            this.m_rbObserverO2.Click += new System.EventHandler(this.m_rbColorimetricObserver_Click);
             // 
             // m_txtSerialNumberSimulator
             // 

@@ -464,42 +464,42 @@ namespace Zalterix.BelvaRa
                 this.SendMessage("SetProperty", "DensityFilter", (sender as RadioButton).Text);
             }
         }
-        private void m_rbDensityPolTrue_Click(object sender, EventArgs e)
+        private void m_rbDensityPolarizationFilter_Click(object sender, EventArgs e)
         {
             if (sender is RadioButton)
             { 
                 this.SendMessage("SetProperty", "DensityPolarizationFilter", (sender as RadioButton).Text);
             }
         }
-        private void m_rbDensityWhiteReferencePaper_Click(object sender, EventArgs e)
+        private void m_rbDensityWhiteReference_Click(object sender, EventArgs e)
         {
             if (sender is RadioButton)
             { 
                 this.SendMessage("SetProperty", "DensityWhiteReference", (sender as RadioButton).Text);
             }
         }
-        private void m_rbIlluminantA_Click(object sender, EventArgs e)
+        private void m_rbIlluminant_Click(object sender, EventArgs e)
         {
             if (sender is RadioButton)
             { 
                 this.SendMessage("SetProperty", "ColorimetricIlluminant", (sender as RadioButton).Text);
             }
         }
-        private void m_rbObserverO2_Click(object sender, EventArgs e)
+        private void m_rbColorimetricObserver_Click(object sender, EventArgs e)
         {
             if (sender is RadioButton)
             { 
                 this.SendMessage("SetProperty", "ColorimetricObserver", (sender as RadioButton).Text);
             }
         }
-        private void m_rbColorimetricPolTrue_Click(object sender, EventArgs e)
+        private void m_rbColorimetricPolarizationFilter_Click(object sender, EventArgs e)
         {
             if (sender is RadioButton)
             {
                 this.SendMessage("SetProperty", "ColorimetricPolarizationFilter", (sender as RadioButton).Text);
             }
         }
-        private void m_rbColorimetricWhiteReferencePaper_Click(object sender, EventArgs e)
+        private void m_rbColorimetricWhiteReference_Click(object sender, EventArgs e)
         {
             if (sender is RadioButton)
             {
